@@ -41,6 +41,8 @@ namespace DataModels.Tests
 			Assert.Same(building, session.Building1);
 			Assert.Equal(4, session.Winter_BuildingID);
 			Assert.Null(session.Fall_BuildingID);
+			Assert.Empty(building.Sessions);
+			Assert.Empty(building.BuildingDistances);
 		}
 
 		[Fact]
