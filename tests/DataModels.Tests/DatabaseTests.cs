@@ -68,15 +68,17 @@ namespace DataModels.Tests
 				var course = db.Courses.Single(c => c.CourseCode == data.Course.CourseCode);
 				Assert.Equal(data.Course.CourseID, course.CourseID);
 				var lecture = course.Activities.Single(a => a.ActivityType == 'L');
-				Assert.Equal(data.LectureSection.SectionID, lecture.Sections.Single().SectionID);
+				Assert.Same(course, lecture.Sections.Single(s => s.SectionID == data.LectureSection.SectionID).Activity.Course);
 				Assert.Equal('T', db.Activities.Single(a => a.CourseID == course.CourseID && a.ActivityType == 'T').ActivityType);
 
 				var fall = db.Buildings.Single(b => b.BuildingID == data.Fall.BuildingID);
 				var winter = db.Buildings.Single(b => b.BuildingID == data.Winter.BuildingID);
 				Assert.Equal(data.Session.SessionID, fall.Sessions.Single().SessionID);
-				Assert.Same(fall.Sessions.Single(), winter.Sessions1.Single());
+				Assert.Same(winter, fall.Sessions.Single().Building1);
+				Assert.Same(fall, winter.Sessions1.Single().Building);
 				Assert.Empty(fall.Sessions1);
 				Assert.Same(winter, fall.BuildingDistances.Single().Building1);
+				Assert.Same(fall, winter.BuildingDistances1.Single().Building);
 				Assert.Equal(data.Teacher.InstructorID, db.InstructorToSections.Single(l => l.SectionID == data.LectureSection.SectionID).InstructorID);
 			}
 		}
