@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
-using System.Runtime.Remoting.Messaging;
 using System.Data;
 using System.Linq.Expressions;
 using System.ComponentModel;
